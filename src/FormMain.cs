@@ -2356,6 +2356,7 @@ namespace Dive_Tables_Creator
 		// Initialise Decompression Tab
 		private void InitialiseDeco(DiveTable table)
 		{
+			comboBoxDepth.Items.Clear();
 			for(int i=0;i<table.DecoTables.Count;i++)
 			{
 				// The combo box displays each DecoTable through its ToString. Every deco handler
@@ -3227,7 +3228,7 @@ namespace Dive_Tables_Creator
 			{
 				if(items[pos-1,j] != null)
 				{
-					items[pos-1,j].StopDepth = row.Value;
+					items[pos-1,j].Time = row.Value;
 				}
 			}
 
@@ -3334,6 +3335,7 @@ namespace Dive_Tables_Creator
 
 		private void pictureBoxNoDecoRowClose_Click(object sender, System.EventArgs e)
 		{
+			ProcessNoDecoRow();
 			panelNoDecoRow.Visible=false;
 		}
 

@@ -1,0 +1,29 @@
+namespace Dive_Tables_Creator
+{
+	/// <summary>
+	/// Summary description for RepetitiveDiveColumn.
+	/// </summary>
+	public class RepetitiveDiveColumn
+	{
+		private int m_pos;
+		private string m_value;
+
+		public RepetitiveDiveColumn()
+		{
+		}
+
+		/// <summary>
+		/// Pos starts at 1 when RepetitiveDiveTable creates it. A loaded Pos is kept as read.
+		/// </summary>
+		public int Pos
+		{
+			get { return m_pos; }
+			set { m_pos = value; }
+		}
+		public string Value
+		{
+			get { return m_value; }
+			set { m_value = value; }
+		}
+	}
+}
