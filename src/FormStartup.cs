@@ -121,7 +121,6 @@ namespace Dive_Tables_Creator
 			// buttonOK
 			// 
 			this.buttonOK.BackColor = System.Drawing.SystemColors.Control;
-			this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.buttonOK.Location = new System.Drawing.Point(168, 144);
 			this.buttonOK.Name = "buttonOK";
 			this.buttonOK.Size = new System.Drawing.Size(75, 23);
@@ -234,6 +233,9 @@ namespace Dive_Tables_Creator
 			{
 				bFailed = true;
 			}
+			// Set here rather than on the button, so that the flag is ready when a runtime that
+			// closes at once on the DialogResult raises Closing.
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void FormStartup_Closing(object sender, System.ComponentModel.CancelEventArgs e)
