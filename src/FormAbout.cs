@@ -23,7 +23,7 @@ namespace Dive_Tables_Creator
 			InitializeComponent();
 
 			labelTitle.Text = Application.ProductName;
-			labelVersion.Text = "Version " + Application.ProductVersion;
+			labelVersion.Text = "Version " + typeof(FormAbout).Assembly.GetName().Version.ToString();
 			if (FormMain.registration.Name == null)
 			{
 				labelRegistration.Text = "Unregistered";

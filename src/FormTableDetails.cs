@@ -209,9 +209,9 @@ namespace Dive_Tables_Creator
 			// 
 			// labelDepths
 			// 
-			this.labelDepths.Location = new System.Drawing.Point(24, 146);
+			this.labelDepths.Location = new System.Drawing.Point(8, 146);
 			this.labelDepths.Name = "labelDepths";
-			this.labelDepths.Size = new System.Drawing.Size(120, 16);
+			this.labelDepths.Size = new System.Drawing.Size(144, 16);
 			this.labelDepths.Text = "Depths (comma separated)";
 			// 
 			// textBoxDepths
