@@ -212,7 +212,7 @@ namespace Dive_Tables_Creator
 			this.labelDepths.Location = new System.Drawing.Point(8, 146);
 			this.labelDepths.Name = "labelDepths";
 			this.labelDepths.Size = new System.Drawing.Size(144, 16);
-			this.labelDepths.Text = "Depths (comma separated)";
+			this.labelDepths.Text = "Depths (10, 20, ...)";
 			// 
 			// textBoxDepths
 			// 
