@@ -2069,6 +2069,9 @@ namespace Dive_Tables_Creator
 
 
 				// Selects the first page that remains.
+				// Mono keeps index 0 and hides the page that moves there when the selected page is
+				// removed; -1 first makes it show that page.
+				tabControl1.SelectedIndex=-1;
 				tabControl1.SelectedIndex=0;
 			}
             else
@@ -2085,6 +2088,11 @@ namespace Dive_Tables_Creator
 			// The grid is one row and one column larger than the table. Row 0 holds column
 			// headers, column 0 holds row headers, and table cell [r,c] sits at grid [r+1,c+1].
 			// For example, 10 rows and 6 columns give an 11 by 7 grid.
+			// Hides the panels first: they refer to the previous table, and a panel left open
+			// would be committed into the new one on the next focus change.
+			panelNoDecoColumn.Visible = false;
+			panelNoDecoRow.Visible = false;
+			panelNoDecoItem.Visible = false;
 			sgridNoDeco.Redim(table.NoDeco.Rows+1, table.NoDeco.Columns+1);
 			sgridNoDeco.FixedCols = 1;
 			sgridNoDeco.FixedRows = 1;
@@ -2174,6 +2182,11 @@ namespace Dive_Tables_Creator
 		private void InitialiseSI(DiveTable table)
 		{
 			// Same layout and colours as InitialiseNoDeco. Items show their start time.
+			// Hides the panels first: they refer to the previous table, and a panel left open
+			// would be committed into the new one on the next focus change.
+			panelSIColumn.Visible = false;
+			panelSIRow.Visible = false;
+			panelSIItem.Visible = false;
 			sgridSurfaceInterval.Redim(table.SI.Rows+1, table.SI.Columns+1);
 			sgridSurfaceInterval.FixedCols = 1;
 			sgridSurfaceInterval.FixedRows = 1;
@@ -2269,6 +2282,11 @@ namespace Dive_Tables_Creator
 		private void InitialiseRD(DiveTable table)
 		{
 			// Same layout and colours as InitialiseNoDeco. Items show their Time.
+			// Hides the panels first: they refer to the previous table, and a panel left open
+			// would be committed into the new one on the next focus change.
+			panelRDColumn.Visible = false;
+			panelRDRow.Visible = false;
+			panelRDItem.Visible = false;
 			sgridRepetitive.Redim(table.RD.Rows+1, table.RD.Columns+1);
 			sgridRepetitive.FixedCols = 1;
 			sgridRepetitive.FixedRows = 1;
@@ -4319,6 +4337,9 @@ namespace Dive_Tables_Creator
                     {
                         tabControl1.Controls.Remove(tabPageDeco);
                     }
+					// Mono keeps index 0 and hides the page that moves there when the selected page is
+					// removed; -1 first makes it show that page.
+					tabControl1.SelectedIndex=-1;
 					tabControl1.SelectedIndex=0;
 				}
 				catch
@@ -4330,12 +4351,13 @@ namespace Dive_Tables_Creator
 		private void menuItemNew_Click(object sender, System.EventArgs e)
 		{
 			// setup dive table details
-			table = new DiveTable();
+			DiveTable newTable = new DiveTable();
 			FormTableDetails frmTableDetails = new FormTableDetails();
-			frmTableDetails.Table = table;
-			// The details dialog fills in the new table, and the tabs are rebuilt only on OK.
+			frmTableDetails.Table = newTable;
+			// The details dialog fills in a new table. The table and the tabs change only on OK.
 			if(frmTableDetails.ShowDialog() == DialogResult.OK)
 			{
+				table = newTable;
 				if(table.HasNoDeco)
 				{
 					this.InitialiseNoDeco(table);
@@ -4388,6 +4410,9 @@ namespace Dive_Tables_Creator
 				{
 						tabControl1.Controls.Remove(tabPageDeco);
 				}
+				// Mono keeps index 0 and hides the page that moves there when the selected page is
+				// removed; -1 first makes it show that page.
+				tabControl1.SelectedIndex=-1;
 				tabControl1.SelectedIndex=0;
 			}	
 		}
@@ -4484,7 +4509,8 @@ namespace Dive_Tables_Creator
 		private void ProcessSIKeyDown(KeyEventArgs e)
 		{
 			// In the item panel, focus goes to the Enable checkbox rather than a data field.
-			if(e.KeyValue == (int)Keys.E)
+			// KeyCode, not KeyValue: under Mono KeyValue holds the modifiers too.
+			if(e.KeyCode == Keys.E)
 			{
 				if(panelSIItem.Visible)
 				{
@@ -4532,7 +4558,8 @@ namespace Dive_Tables_Creator
 		{
 			// Ctrl+E toggles focus between the grid and the open panel's first field. With no
 			// panel visible the key does nothing, and editMode keeps its value.
-			if(e.KeyValue == (int)Keys.E)
+			// KeyCode, not KeyValue: under Mono KeyValue holds the modifiers too.
+			if(e.KeyCode == Keys.E)
 			{
 				if(panelNoDecoItem.Visible)
 				{
@@ -4578,7 +4605,8 @@ namespace Dive_Tables_Creator
 
 		private void ProcessRDKeyDown(KeyEventArgs e)
 		{
-			if(e.KeyValue == (int)Keys.E)
+			// KeyCode, not KeyValue: under Mono KeyValue holds the modifiers too.
+			if(e.KeyCode == Keys.E)
 			{
 				if(panelRDItem.Visible)
 				{
@@ -4624,7 +4652,8 @@ namespace Dive_Tables_Creator
 
 		private void ProcessDecoKeyDown(KeyEventArgs e)
 		{
-			if(e.KeyValue == (int)Keys.E)
+			// KeyCode, not KeyValue: under Mono KeyValue holds the modifiers too.
+			if(e.KeyCode == Keys.E)
 			{
 				if(panelDecoItem.Visible)
 				{

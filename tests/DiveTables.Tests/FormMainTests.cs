@@ -33,6 +33,30 @@ namespace Dive_Tables_Creator.Tests
 			Private.Get<TextBox>(form, textBox).Text = text;
 		}
 
+		/// <summary>
+		/// File > New, while a user answers the details dialog.
+		/// </summary>
+		private static void New(FormMain form, System.Action<Form> answer)
+		{
+			Timer user = new Timer();
+			user.Interval = 100;
+			user.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+				{
+					if (open is FormTableDetails && open.Visible)
+					{
+						user.Stop();
+						answer(open);
+						return;
+					}
+				}
+			};
+			user.Start();
+			Private.Call(form, "menuItemNew_Click", null, null);
+			user.Dispose();
+		}
+
 		[Fact]
 		public void NoDecoItemAndRowHeaderEditsLandInTheTable()
 		{
@@ -54,6 +78,71 @@ namespace Dive_Tables_Creator.Tests
 			Assert.Equal("56", grid[1,2].Value);
 			Assert.Equal("C", item.PressureGroup);
 			Assert.Equal("C", grid[1,0].Value);
+			form.Close();
+		}
+
+		[Fact]
+		public void NewCancelledKeepsTheTableWorking()
+		{
+			DiveTable table = NewTable();
+			FormMain form = ShowWith(table, "InitialiseNoDeco", "tabPageNoDeco");
+			Grid grid = Private.Get<Grid>(form, "sgridNoDeco");
+
+			New(form, delegate(Form details) { Private.Get<Button>(details, "buttonCancel").PerformClick(); });
+			Private.Click(grid, 1, 1);
+			Private.Get<CheckBox>(form, "checkBoxNoDecoEnable").Checked = true;
+			Type(form, "textBoxNoDecoTime", "40");
+			Private.Click(grid, 2, 2);
+
+			Assert.Same(table, Private.Get<DiveTable>(form, "table"));
+			Assert.Equal("40", table.NoDeco.Items[0,0].Time);
+			form.Close();
+		}
+
+		[Fact]
+		public void PanelLeftOpenIsNotWrittenIntoTheNextTable()
+		{
+			FormMain form = ShowWith(NewTable(), "InitialiseNoDeco", "tabPageNoDeco");
+			Grid grid = Private.Get<Grid>(form, "sgridNoDeco");
+			Private.Click(grid, 1, 1);
+			Private.Get<CheckBox>(form, "checkBoxNoDecoEnable").Checked = true;
+			Type(form, "textBoxNoDecoTime", "99");
+
+			New(form, delegate(Form details) { Private.Get<Button>(details, "buttonOK").PerformClick(); });
+			Private.Click(grid, 2, 2);
+
+			Assert.Null(Private.Get<DiveTable>(form, "table").NoDeco.Items[0,0]);
+			form.Close();
+		}
+
+		[Fact]
+		public void NewWithoutNoDecoShowsTheFirstPage()
+		{
+			FormMain form = ShowWith(NewTable(), "InitialiseNoDeco", "tabPageNoDeco");
+
+			New(form, delegate(Form details)
+			{
+				Private.Get<CheckBox>(details, "checkBoxNoDeco").Checked = false;
+				Private.Get<Button>(details, "buttonOK").PerformClick();
+			});
+
+			TabControl tabs = Private.Get<TabControl>(form, "tabControl1");
+			Assert.Same(Private.Get<TabPage>(form, "tabPageSI"), tabs.SelectedTab);
+			Assert.True(tabs.SelectedTab.Visible);
+			form.Close();
+		}
+
+		[Fact]
+		public void CtrlEOnTheTabStripMovesFocusIntoTheOpenPanel()
+		{
+			FormMain form = ShowWith(NewTable(), "InitialiseNoDeco", "tabPageNoDeco");
+			Private.Click(Private.Get<Grid>(form, "sgridNoDeco"), 1, 0);
+			TabControl tabs = Private.Get<TabControl>(form, "tabControl1");
+			tabs.Focus();
+
+			Private.Call(tabs, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.E));
+
+			Assert.True(Private.Get<TextBox>(form, "textBoxNoDecoRowValue").Focused);
 			form.Close();
 		}
 
