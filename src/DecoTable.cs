@@ -25,6 +25,14 @@ namespace Dive_Tables_Creator
 			mColumns = new DecoColumn[columns];
 			mItems   = new DecoItem[rows,columns];
 
+			// Columns are made on their own, so a table without rows has them too.
+			for (int j=0;j<mColumns.Length;j++)
+			{
+				mColumns[j]       = new DecoColumn();
+				mColumns[j].Pos   = j+1;
+				mColumns[j].Value = "";
+			}
+
 			for (int i=0;i<mRows.Length;i++)
 			{
 				mRows[i]       = new DecoRow();
@@ -33,9 +41,6 @@ namespace Dive_Tables_Creator
 
 				for (int j=0;j<mColumns.Length;j++)
 				{
-					mColumns[j]       = new DecoColumn();
-					mColumns[j].Pos   = j+1;
-					mColumns[j].Value = "";
 					mItems[i,j] = null;
 				}
 			}

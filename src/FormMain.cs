@@ -2002,16 +2002,17 @@ namespace Dive_Tables_Creator
 				}
 				else
 				{
+					// A file that does not load exits like a cancel.
 					try
 					{
 						xDoc.Load(frmStartup.Filename);
+						table = new DiveTable();
+						table.LoadDiveTable(xDoc);
 					}
 					catch
 					{
-						Application.Exit();
+						cancel = true;
 					}
-					table = new DiveTable();
-					table.LoadDiveTable(xDoc);
 				}
 				if(cancel)
 				{
@@ -3258,13 +3259,13 @@ namespace Dive_Tables_Creator
 			cell.ForeColor = Color.Black;
 			sgridDecompression[pos,0] = cell;
 
-			// Cols-2 is the same index that LoadDecoTable writes RG to as decoTable.Columns,
+			// Cols-1 is the same index that LoadDecoTable writes RG to as decoTable.Columns+1,
 			// because Cols equals Columns + 2.
-			cell = sgridDecompression[pos,sgridDecompression.Cols-2];
+			cell = sgridDecompression[pos,sgridDecompression.Cols-1];
 			cell.Value = row.RG;
 			cell.BackColor = Color.FromArgb(147,185,250);
 			cell.ForeColor = Color.Black;
-			sgridDecompression[pos,sgridDecompression.Cols-2] = cell;
+			sgridDecompression[pos,sgridDecompression.Cols-1] = cell;
 
 		}
 
@@ -3900,10 +3901,10 @@ namespace Dive_Tables_Creator
                     sgridDecompression[0,col] = cell;
                 }
 		
-                // Fill in items
+                // Fill in items, and the RG column after them
                 for(int row=1;row<decoTable.Rows+1;row++)
                 {
-                    for (int col=1;col<decoTable.Columns+1;col++)
+                    for (int col=1;col<decoTable.Columns+2;col++)
                     {
                         cell = new SourceGrid.Cell("");
                         cell.BackColor = Color.Gainsboro;
@@ -3953,13 +3954,13 @@ namespace Dive_Tables_Creator
 					cell.BackColor = Color.FromArgb(147,185,250);
 					cell.ForeColor = Color.Black;
 					sgridDecompression[i+1,0] = cell;
-					// This index equals Cols-2, the column that ProcessDecoRow writes RG to and
-					// that the focus handler treats as the RG column.
-					cell = sgridDecompression[i+1,decoTable.Columns];
+					// This index equals Cols-1, the column after the items that ProcessDecoRow writes
+					// RG to and that the focus handler treats as the RG column.
+					cell = sgridDecompression[i+1,decoTable.Columns+1];
 					cell.Value = decoTable.RowItems[i].RG;
 					cell.BackColor = Color.FromArgb(147,185,250);
 					cell.ForeColor = Color.Black;
-					sgridDecompression[i+1,decoTable.Columns] = cell;
+					sgridDecompression[i+1,decoTable.Columns+1] = cell;
 				}
 			}
 			// Load items
@@ -4034,11 +4035,11 @@ namespace Dive_Tables_Creator
 				return;
 			}
 			// Test for last columns
-			if(col == sgridDecompression.Cols-2)
+			if(col == sgridDecompression.Cols-1)
 			{
-				// Column Cols-2 holds the RG value of each row and never opens an item editor. The
+				// Column Cols-1 holds the RG value of each row and never opens an item editor. The
 				// grid has decoTable.Columns+2 columns, so with 5 table columns Cols is 7 and
-				// index 5 is the RG column.
+				// index 6 is the RG column.
 				panelDecoRow.Visible = false;
 				panelDecoColumn.Visible = false;
 				panelDecoItem.Visible = false;
@@ -4220,6 +4221,7 @@ namespace Dive_Tables_Creator
                     canShow = true;
                 
                 }
+                regKeyDTC.Close();
             }
             catch(Exception)
             {
@@ -4241,6 +4243,7 @@ namespace Dive_Tables_Creator
                 Microsoft.Win32.RegistryKey regKey = Microsoft.Win32.Registry.LocalMachine;
                 Microsoft.Win32.RegistryKey regKeyDTC = regKey.CreateSubKey(@"SOFTWARE\Selmerix\Dive Tables Creator");
                 regKeyDTC.SetValue("Disclaimer", "true");
+                regKeyDTC.Close();
             }
             catch(Exception ex)
             {
@@ -4254,6 +4257,7 @@ namespace Dive_Tables_Creator
 		{
 			FormAbout frmAbout = new FormAbout();
 			frmAbout.ShowDialog();
+			frmAbout.Dispose();
 		}
 
 
@@ -4277,11 +4281,11 @@ namespace Dive_Tables_Creator
 				// load the file
 				try
 				{
-					// If xDoc.Load fails, the current table is kept. A failure after that point
-					// leaves table replaced by the partly loaded one. Errors are not reported.
+					// If the file does not load, the current table is kept and the error is shown.
 					xDoc.Load(openFileDialog1.FileName);
-					table = new DiveTable();
-					table.LoadDiveTable(xDoc);
+					DiveTable newTable = new DiveTable();
+					newTable.LoadDiveTable(xDoc);
+					table = newTable;
 			
                     if(table.HasNoDeco)
                     {
@@ -4342,8 +4346,9 @@ namespace Dive_Tables_Creator
 					tabControl1.SelectedIndex=-1;
 					tabControl1.SelectedIndex=0;
 				}
-				catch
+				catch(Exception err)
 				{
+					MessageBox.Show(this, "The file could not be opened: " + err.Message, "Open");
 				}
 			}
 		}

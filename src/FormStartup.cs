@@ -250,6 +250,7 @@ namespace Dive_Tables_Creator
 		{
 			FormAbout		about = new FormAbout();
 			about.ShowDialog();
+			about.Dispose();
 		}
 	}
 }

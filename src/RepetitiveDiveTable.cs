@@ -21,6 +21,14 @@ namespace Dive_Tables_Creator
 			mColumns = new RepetitiveDiveColumn[columns];
 			mItems   = new RepetitiveDiveItem[rows,columns];
 
+			// Columns are made on their own, so a table without rows has them too.
+			for (int j=0;j<mColumns.Length;j++)
+			{
+				mColumns[j] = new RepetitiveDiveColumn();
+				mColumns[j].Pos = j+1;
+				mColumns[j].Value = "";
+			}
+
 			for (int i=0;i<mRows.Length;i++)
 			{
 				mRows[i]       = new RepetitiveDiveRow();
@@ -29,9 +37,6 @@ namespace Dive_Tables_Creator
 
 				for (int j=0;j<mColumns.Length;j++)
 				{
-					mColumns[j] = new RepetitiveDiveColumn();
-					mColumns[j].Pos = j+1;
-					mColumns[j].Value = "";
 					mItems[i,j] = null;
 				}
 			}

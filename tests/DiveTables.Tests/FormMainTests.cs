@@ -57,6 +57,11 @@ namespace Dive_Tables_Creator.Tests
 			user.Dispose();
 		}
 
+		private static T FileDialogPart<T>(FileDialog dialog, string field)
+		{
+			return (T)typeof(FileDialog).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
+		}
+
 		[Fact]
 		public void NoDecoItemAndRowHeaderEditsLandInTheTable()
 		{
@@ -147,6 +152,48 @@ namespace Dive_Tables_Creator.Tests
 		}
 
 		[Fact]
+		public void OpenOfAFileThatDoesNotLoadKeepsTheTableAndSaysSo()
+		{
+			DiveTable table = NewTable();
+			FormMain form = ShowWith(table, "InitialiseNoDeco", "tabPageNoDeco");
+			string file = System.IO.Path.GetTempFileName();
+			System.IO.File.WriteAllText(file, "<dive_tables><table><type>no decompression timetable</type></table></dive_tables>");
+			OpenFileDialog dialog = Private.Get<OpenFileDialog>(form, "openFileDialog1");
+			string message = null;
+			Timer user = new Timer();
+			user.Interval = 100;
+			user.Tick += delegate
+			{
+				foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+				{
+					if (!open.Visible || open == form)
+					{
+						continue;
+					}
+					// Mono's file dialog: the user types the name and clicks Open.
+					if (open == FileDialogPart<Form>(dialog, "form"))
+					{
+						FileDialogPart<ComboBox>(dialog, "fileNameComboBox").Text = file;
+						FileDialogPart<Button>(dialog, "openSaveButton").PerformClick();
+					}
+					else
+					{
+						message = open.Text;
+						open.Close();
+					}
+				}
+			};
+			user.Start();
+
+			Private.Call(form, "menuItemOpen_Click", null, null);
+			user.Dispose();
+
+			Assert.Equal("Open", message);
+			Assert.Same(table, Private.Get<DiveTable>(form, "table"));
+			form.Close();
+		}
+
+		[Fact]
 		public void NoDecoRowCloseBoxCommitsTheEdit()
 		{
 			DiveTable table = NewTable();
@@ -215,9 +262,9 @@ namespace Dive_Tables_Creator.Tests
 
 			Private.Click(grid, 1, 0);
 			Type(form, "textBoxDecoRowValue", "20");
-			Private.Click(grid, 0, 1);
+			Private.Click(grid, 0, 3);
 			Type(form, "textBoxDecoColumnValue", "6");
-			Private.Click(grid, 1, 1);
+			Private.Click(grid, 1, 3);
 			Private.Get<CheckBox>(form, "checkBoxDecoEnable").Checked = true;
 			Type(form, "textBoxDecoItemStopTime", "4");
 			Private.Click(grid, 1, 0);
@@ -226,12 +273,12 @@ namespace Dive_Tables_Creator.Tests
 			Private.Click(grid, 2, 2);
 
 			DecoTable decoTable = (DecoTable)table.DecoTables[0];
-			DecoItem item = decoTable.Items[0,0];
+			DecoItem item = decoTable.Items[0,2];
 			Assert.Equal("4", item.StopTime);
-			Assert.Equal("4", grid[1,1].Value);
+			Assert.Equal("4", grid[1,3].Value);
 			Assert.Equal("25", item.Time);
 			Assert.Equal("6", item.StopDepth);
-			Assert.Equal("G", grid[1,3].Value);
+			Assert.Equal("G", grid[1,4].Value);
 			form.Close();
 		}
 

@@ -11,9 +11,9 @@ namespace Dive_Tables_Creator.Tests
 	public class StartTests
 	{
 		/// <summary>
-		/// Shows the main window while a user answers each dialog that its start puts up.
+		/// A user who answers each dialog that the main window's start puts up.
 		/// </summary>
-		private static FormMain Start(string file)
+		private static Timer User(string file)
 		{
 			Timer user = new Timer();
 			user.Interval = 100;
@@ -43,6 +43,15 @@ namespace Dive_Tables_Creator.Tests
 				}
 			};
 			user.Start();
+			return user;
+		}
+
+		/// <summary>
+		/// Shows the main window while the user answers its start.
+		/// </summary>
+		private static FormMain Start(string file)
+		{
+			Timer user = User(file);
 			FormMain form = new FormMain();
 			form.Show();
 			user.Dispose();
@@ -78,9 +87,10 @@ namespace Dive_Tables_Creator.Tests
 			table.RD = new RepetitiveDiveTable(2, 2);
 			table.RD.RowItems[0].Value = "12";
 			DecoTable decoTable = new DecoTable("40", 2, 3);
+			decoTable.RowItems[1].RG = "G";
 			DecoItem item = new DecoItem();
-			item.Row = 2; item.Column = 1; item.Time = "20"; item.StopDepth = "5"; item.StopTime = "7";
-			decoTable.Items[1,0] = item;
+			item.Row = 2; item.Column = 3; item.Time = "20"; item.StopDepth = "5"; item.StopTime = "7";
+			decoTable.Items[1,2] = item;
 			table.DecoTables.Add(decoTable);
 			string file = Path.GetTempFileName();
 			table.Save(file);
@@ -90,8 +100,27 @@ namespace Dive_Tables_Creator.Tests
 			Assert.Equal(new string[] {"tabPageRD", "tabPageDeco"}, Tabs(form));
 			Assert.Equal("12", Private.Get<Grid>(form, "sgridRepetitive")[1,0].Value);
 			Assert.Equal("40", Private.Get<ComboBox>(form, "comboBoxDepth").Text);
-			Assert.Equal("7", Private.Get<Grid>(form, "sgridDecompression")[2,1].Value);
+			Assert.Equal("7", Private.Get<Grid>(form, "sgridDecompression")[2,3].Value);
+			Assert.Equal("G", Private.Get<Grid>(form, "sgridDecompression")[2,4].Value);
 			form.Close();
+		}
+
+		[Fact]
+		public void FileThatDoesNotLoadEndsTheStart()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "<dive_tables><table>");
+
+			Timer user = User(file);
+			FormMain form = new FormMain();
+
+			Private.Call(form, "FormMain_Load", null, null);
+			user.Dispose();
+			// Takes the quit that Application.Exit posted, so later tests' dialogs stay up.
+			Application.DoEvents();
+
+			Assert.Null(Private.Get<DiveTable>(form, "table"));
+			Assert.True(form.IsDisposed);
 		}
 	}
 }
