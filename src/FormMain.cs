@@ -3283,10 +3283,6 @@ namespace Dive_Tables_Creator
 			{
 				return;
 			}
-			if (sgridNoDeco.FocusCell == null)
-			{
-				return;
-			}
 			// Process current items if visible
 			if(panelNoDecoItem.Visible)
 			{
@@ -3459,10 +3455,6 @@ namespace Dive_Tables_Creator
 			// Same order as the No Deco handler: commit the open panel for the old cell, then load
 			// the new one. Focusing the corner cell hides all three panels.
 			if(sgridSurfaceInterval.FocusCell == null)
-			{
-				return;
-			}
-			if (sgridSurfaceInterval.FocusCell == null)
 			{
 				return;
 			}
@@ -3691,10 +3683,6 @@ namespace Dive_Tables_Creator
 			// Same order as the No Deco handler: commit the open panel for the old cell, then load
 			// the new one. Focusing the corner cell hides all three panels.
 			if(sgridRepetitive.FocusCell == null)
-			{
-				return;
-			}
-			if (sgridRepetitive.FocusCell == null)
 			{
 				return;
 			}
@@ -3986,10 +3974,6 @@ namespace Dive_Tables_Creator
 			// Same order as the No Deco handler. The open panel is committed into the depth table
 			// that is currently selected in the combo box.
 			if(sgridDecompression.FocusCell == null)
-			{
-				return;
-			}
-			if (sgridDecompression.FocusCell == null)
 			{
 				return;
 			}
