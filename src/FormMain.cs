@@ -2783,8 +2783,7 @@ namespace Dive_Tables_Creator
 			}
 			else
 			{
-				SourceGrid.Cell cell = new SourceGrid.Cell();
-				cell = new SourceGrid.Cell("");
+				SourceGrid.Cell cell = new SourceGrid.Cell("");
                 cell.BackColor = Color.Gainsboro;
 				sgridNoDeco[row,col] = cell;
 			}
@@ -2861,8 +2860,7 @@ namespace Dive_Tables_Creator
 			}
 			else
 			{
-				SourceGrid.Cell cell = new SourceGrid.Cell();
-				cell = new SourceGrid.Cell("");
+				SourceGrid.Cell cell = new SourceGrid.Cell("");
                 cell.BackColor = Color.Gainsboro;
 				sgridSurfaceInterval[row,col] = cell;
 			}
@@ -2896,8 +2894,7 @@ namespace Dive_Tables_Creator
 			}
 			else
 			{
-				SourceGrid.Cell cell = new SourceGrid.Cell();
-				cell = new SourceGrid.Cell("");
+				SourceGrid.Cell cell = new SourceGrid.Cell("");
                 cell.BackColor = Color.Gainsboro;
 				sgridRepetitive[row,col] = cell;
 			}
@@ -2932,8 +2929,7 @@ namespace Dive_Tables_Creator
 			}
 			else
 			{
-				SourceGrid.Cell cell = new SourceGrid.Cell();
-				cell = new SourceGrid.Cell("");
+				SourceGrid.Cell cell = new SourceGrid.Cell("");
                 cell.BackColor = Color.Gainsboro;
 				sgridDecompression[row,col] = cell;
 			}
@@ -4688,7 +4684,7 @@ namespace Dive_Tables_Creator
 
 		private void tabControl1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			char key = e.KeyChar;
+		
 		}
 
 		private void tabControl1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
