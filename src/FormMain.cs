@@ -498,7 +498,7 @@ namespace Dive_Tables_Creator
 			this.label11.Size = new System.Drawing.Size(42, 13);
 			this.label11.TabIndex = 3;
 			this.label11.Text = "Column";
-			this.label11.Paint += new System.Windows.Forms.PaintEventHandler(this.Col);
+			this.label11.Paint += new System.Windows.Forms.PaintEventHandler(this.label11_Paint);
 			// 
 			// textBoxNoDecoColumnColumn
 			// 
@@ -2426,7 +2426,7 @@ namespace Dive_Tables_Creator
 			panelNoDecoRow.Visible = false;
 		}
 
-		private void Col(object sender, System.Windows.Forms.PaintEventArgs e)
+		private void label11_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 		
 		}
@@ -4190,7 +4190,7 @@ namespace Dive_Tables_Creator
 		{
 			// The disclaimer is shown unless the stored flag parses as true. A missing key, a
 			// missing value or unparseable text all count as not yet seen.
-			bool canShow = false;
+			bool disclaimerSeen = false;
             try
             {
                 Microsoft.Win32.RegistryKey regKey = Microsoft.Win32.Registry.LocalMachine;
@@ -4198,19 +4198,19 @@ namespace Dive_Tables_Creator
 			
                 if(bool.Parse((string)regKeyDTC.GetValue("Disclaimer")) == true)
                 {
-                    canShow = true;
+                    disclaimerSeen = true;
                 
                 }
                 regKeyDTC.Close();
             }
             catch(Exception)
             {
-                canShow = false;
+                disclaimerSeen = false;
             }
 
 
 
-			if(!canShow)
+			if(!disclaimerSeen)
 			{
 				FormDisclaimer disclaimer = new FormDisclaimer();
 				disclaimer.ShowDialog(this);
