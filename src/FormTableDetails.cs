@@ -298,8 +298,8 @@ namespace Dive_Tables_Creator
 			{
 				m_table.RD = new RepetitiveDiveTable((int)numericUpDownRDRows.Value, (int)numericUpDownRDColumns.Value);
 			}
-			// One depth table for each depth, named by it. The last column of a depth table is
-			// where the grid shows RG.
+			// One depth table for each depth, named by it. The grid shows RG in a column after the
+			// depth table's own.
 			if (checkBoxDeco.Checked)
 			{
 				foreach (string depth in textBoxDepths.Text.Split(','))
